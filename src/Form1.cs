@@ -151,9 +151,9 @@ namespace IOTEST_NewRSIO32.ver1
                 SP1.Parity = Parity.None;
                 SP1.StopBits = StopBits.One;
                 SP1.Handshake = Handshake.None;
-                // In I/O mode DataReceived fires only once 100 bytes are buffered; in main-board
-                // mode it fires on every byte so text appears at once.
-                if (IOBoardTestBaudrate == true) SP1.ReceivedBytesThreshold = 100;
+                // DataReceived fires on every byte in both modes: TEST checks the echo word after
+                // each 96-byte round and OUTPUT's lamp clicks are echoed one byte at a time.
+                if (IOBoardTestBaudrate == true) SP1.ReceivedBytesThreshold = 1;
                 if (IOBoardTestBaudrate == false) SP1.ReceivedBytesThreshold = 1;
                 // Removing the handler before adding it leaves exactly one attached, although the
                 // designer already attached one, so reopening the port does not queue duplicate
@@ -199,6 +199,8 @@ namespace IOTEST_NewRSIO32.ver1
                 button_test.Enabled = false;
                 button_stop.Enabled = false;
                 button_clear.Enabled = false;
+                button_output.Enabled = false;
+                this.groupBox1.Enabled = false;
                 button_connect.Text = "Connect";
                 textBox_status.Text = "Serial Close ! ";
                 test_status.Blink(0);
