@@ -6,8 +6,7 @@
  * device file named by PortName: stty sets the line, a reader thread buffers what arrives and
  * raises DataReceived whenever at least ReceivedBytesThreshold bytes are buffered and the last
  * event has been answered by a read, and Read blocks until a byte is there, as a port with no
- * read timeout does. Parity, StopBits, Handshake and the
- * event types stay Mono's.
+ * read timeout does. Parity, StopBits, Handshake and the event types stay Mono's.
  */
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -34,10 +33,6 @@ namespace System.IO.Ports
         public SerialPort(IContainer container)
         {
             container.Add(this);
-            BaudRate = 9600;
-            DataBits = 8;
-            StopBits = StopBits.One;
-            ReceivedBytesThreshold = 1;
         }
 
         public string PortName { get; set; }
@@ -71,7 +66,6 @@ namespace System.IO.Ports
 
         public void Open()
         {
-            if (IsOpen) throw new InvalidOperationException("The port is already open.");
             int handle = Syscall.open(PortName, OpenFlags.O_RDWR | OpenFlags.O_NOCTTY);
             if (handle < 0) throw new IOException(PortName + ": " + Stdlib.GetLastError());
             string settings = string.Format("-F {0} {1} cs{2} {3}parenb {4}parodd {5}cstopb {6}crtscts raw -echo",
