@@ -21,7 +21,7 @@ namespace IOTEST_NewRSIO32.ver1
     {
         /// <summary>
         /// Received 32-bit input image made of eight 4-bit groups, one per row; SP1_Received_Data
-        /// fills it in and the test loop reads it, and nothing here resets it between tests.
+        /// fills it in and the test loop reads it, and TEST clears it before each run.
         /// </summary>
         private int serialReceiveData = 0x00000000;
         /// <summary>
@@ -59,6 +59,7 @@ namespace IOTEST_NewRSIO32.ver1
         bool outputFlag = false;
         int errcount = 0;
         int testcount = 0; 
+        bool testRunning = false;
 
         public Form1()
         {
@@ -160,7 +161,16 @@ namespace IOTEST_NewRSIO32.ver1
                 // reads.
                 SP1.DataReceived -= new SerialDataReceivedEventHandler(SP1_DataReceived);
                 SP1.DataReceived += new SerialDataReceivedEventHandler(SP1_DataReceived);
-                SP1.Open();
+                try
+                {
+                    SP1.Open();
+                }
+                catch (Exception ex)
+                {
+                    // No port chosen, or one that is missing or in use: the form stays unconnected.
+                    textBox_status.Text = "Serial Open Fail ! \r\n" + ex.Message;
+                    return;
+                }
                 comboBox_port.Enabled = false;
                 comboBox_baudrate.Enabled = false;
                 test_status.Blink(500);
@@ -319,8 +329,15 @@ namespace IOTEST_NewRSIO32.ver1
         /// <param name="e"></param>
         private void button_test_Click(object sender, EventArgs e)
         {
-            // Drops stale input before the run; serialReceiveData itself keeps its previous value.
+            // A click handled inside the run's waits does not start a second run, and the port
+            // cannot be closed until the run ends.
+            if (testRunning == true) return;
+            testRunning = true;
+            button_connect.Enabled = false;
+            button_rescan.Enabled = false;
+            // Drops stale input and the previous run's word before the run.
             SP1.DiscardInBuffer();
+            serialReceiveData = 0x00000000;
             int testEnd = 11;
             textBox_receive.Text = "";
             textBox_status.Text = "Test progress 0/10\r\n";
@@ -417,6 +434,9 @@ namespace IOTEST_NewRSIO32.ver1
                     }
                 }
             }
+            testRunning = false;
+            button_connect.Enabled = true;
+            button_rescan.Enabled = true;
         }
 
 
@@ -465,9 +485,14 @@ namespace IOTEST_NewRSIO32.ver1
 
         private void button_rescan_Click(object sender, EventArgs e)
         {
-            // Closes the port so a new one can be chosen; the buttons enabled for I/O mode keep
-            // their state.
+            // Closes the port so a new one can be chosen, and locks the I/O buttons as Disconnect
+            // does.
             SP1.Close();
+            button_test.Enabled = false;
+            button_stop.Enabled = false;
+            button_clear.Enabled = false;
+            button_output.Enabled = false;
+            this.groupBox1.Enabled = false;
             comboBox_port.DataSource = System.IO.Ports.SerialPort.GetPortNames();
             comboBox_port.SelectedIndex = System.IO.Ports.SerialPort.GetPortNames().Length - 1;
             textBox_status.Text = "Serial Close...\r\n";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -14,7 +15,7 @@ namespace IOTEST_NewRSIO32.ver1
     public class SerialJobsTests
     {
         private Form1 form;
-        private Process board;
+        private readonly List<Process> boards = new List<Process>();
         private string link;
 
         [TearDown]
@@ -22,8 +23,8 @@ namespace IOTEST_NewRSIO32.ver1
         {
             if (form != null) form.Dispose();
             form = null;
-            if (board != null && !board.HasExited) board.Kill();
-            board = null;
+            foreach (Process board in boards) if (!board.HasExited) board.Kill();
+            boards.Clear();
         }
 
         private T Get<T>(string field)
@@ -35,9 +36,9 @@ namespace IOTEST_NewRSIO32.ver1
         {
             link = Path.Combine(Path.GetTempPath(), "tty" + boardMode + Guid.NewGuid().ToString("N"));
             string script = Path.Combine(Path.GetDirectoryName(typeof(SerialJobsTests).Assembly.Location), "../stubs/board.sh");
-            board = Process.Start(new ProcessStartInfo("sh", script + " " + boardMode + " " + link) { UseShellExecute = false });
+            boards.Add(Process.Start(new ProcessStartInfo("sh", script + " " + boardMode + " " + link) { UseShellExecute = false }));
             for (int i = 0; i < 100 && !File.Exists(link); i++) System.Threading.Thread.Sleep(50);
-            form = new Form1();
+            if (form == null) form = new Form1();
             Get<ComboBox>("comboBox_port").Text = link;
             Get<ComboBox>("comboBox_baudrate").SelectedIndex = baudrateIndex;
             Get<Button>("button_connect").PerformClick();
@@ -61,7 +62,13 @@ namespace IOTEST_NewRSIO32.ver1
         {
             Connect("io", 1);
             Assert.AreEqual("Serial Open ! \r\nI/O Test Ready ! \r\n", Status);
+            // A second click, handled inside the run's waits, must not start a nested run, which
+            // would double the 2.5 s that ten rounds take; nor may Disconnect close the port.
+            form.BeginInvoke(new MethodInvoker(Get<Button>("button_test").PerformClick));
+            form.BeginInvoke(new MethodInvoker(Get<Button>("button_connect").PerformClick));
+            Stopwatch watch = Stopwatch.StartNew();
             Get<Button>("button_test").PerformClick();
+            Assert.Less(watch.ElapsedMilliseconds, 3750);
             Assert.AreEqual("Test progress 10/10\r\nTest complete!!!\r\n", Status);
             Assert.AreEqual(unchecked((int)0x88888888), Get<int>("serialReceiveData"));
         }
@@ -77,6 +84,11 @@ namespace IOTEST_NewRSIO32.ver1
         [Test]
         public void TestAsksToCheckTheConnectionWhenNothingAnswers()
         {
+            // The first channel of every row, lit on an earlier board, leaves the word 0x11111111.
+            Connect("io", 1);
+            Get<Button>("button_output").PerformClick();
+            for (int led = 1; led <= 29; led += 4) Raise("ledBulb" + led, "OnClick", EventArgs.Empty);
+            Get<Button>("button_connect").PerformClick();
             Connect("silent", 1);
             Get<Button>("button_test").PerformClick();
             StringAssert.Contains("Check the board connection.", Get<TextBox>("textBox_receive").Text);
@@ -137,6 +149,12 @@ namespace IOTEST_NewRSIO32.ver1
             Get<Button>("button_connect").PerformClick();
             Get<Button>("button_rescan").PerformClick();
             Assert.AreEqual("Serial Close...\r\nComport Rescan...\r\n", Status);
+            Assert.IsFalse(Get<Button>("button_test").Enabled || Get<Button>("button_stop").Enabled ||
+                           Get<Button>("button_clear").Enabled || Get<Button>("button_output").Enabled);
+            Get<ComboBox>("comboBox_port").Text = "";
+            Get<Button>("button_connect").PerformClick();
+            StringAssert.StartsWith("Serial Open Fail ! \r\n", Status);
+            Assert.AreEqual("Connect", Get<Button>("button_connect").Text);
             Get<ComboBox>("comboBox_port").Text = link;
             Get<Button>("button_connect").PerformClick();
             Assert.AreEqual("Serial Open ! \r\nI/O Test Ready ! \r\n", Status);
