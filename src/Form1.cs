@@ -147,15 +147,14 @@ namespace IOTEST_NewRSIO32.ver1
             if (SP1.IsOpen == false)
             {
                 this.SP1.PortName = comboBox_port.Text;
-                SP1.BaudRate = int.Parse(baudrateValue.ToString());
+                SP1.BaudRate = int.Parse(baudrateValue);
                 SP1.DataBits = 8;
                 SP1.Parity = Parity.None;
                 SP1.StopBits = StopBits.One;
                 SP1.Handshake = Handshake.None;
                 // DataReceived fires on every byte in both modes: TEST checks the echo word after
                 // each 96-byte round and OUTPUT's lamp clicks are echoed one byte at a time.
-                if (IOBoardTestBaudrate == true) SP1.ReceivedBytesThreshold = 1;
-                if (IOBoardTestBaudrate == false) SP1.ReceivedBytesThreshold = 1;
+                SP1.ReceivedBytesThreshold = 1;
                 // Removing the handler before adding it leaves exactly one attached, although the
                 // designer already attached one, so reopening the port does not queue duplicate
                 // reads.
@@ -216,7 +215,7 @@ namespace IOTEST_NewRSIO32.ver1
                 test_status.Blink(0);
             }
         }
-        #region Sevie Test
+        #region Serial Receive
 
 
         /// <summary>
@@ -248,7 +247,7 @@ namespace IOTEST_NewRSIO32.ver1
                     // low nibble becomes its value. For example 0x52 gives shift 20, clears bits
                     // 20–23 and puts 0x2 there, so the bytes 0x72 through 0x02 together build
                     // 0x22222222. A later byte for the same group overwrites an earlier one.
-                    int value = (int)readData[i];
+                    int value = readData[i];
                     int shift = (value >> 4) * 4;
                     serialReceiveData &= ~(0xF << shift);
                     serialReceiveData |= (value & 0xF) << shift;
@@ -306,7 +305,6 @@ namespace IOTEST_NewRSIO32.ver1
             // Example: ledBulb6 sits at index 5, which is row 1; if it is the only lit LED in that
             // row, b is 0x2 and the byte sent is 0x12.
             byte index = (byte)leds.IndexOf(led);
-            byte col = (byte)(index % 4);
             byte row = (byte)(index / 4);
 
             // The byte carries all four LEDs of the row, so one write sets that whole row on the
@@ -416,7 +414,6 @@ namespace IOTEST_NewRSIO32.ver1
                         // The received word must equal one of the four walking patterns; any other
                         // value fails the run at the first mismatch and sets the stop flag.
                         errcount++;
-                        errcount = Convert.ToInt32(errcount);
 
                         if (errcount > 0)
                         {
